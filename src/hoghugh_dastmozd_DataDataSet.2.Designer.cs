@@ -15,10 +15,7 @@ namespace HoghughDastmozd {
         ///<summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class maliatRow : global::System.Data.DataRow {
-            
-            private maliatDataTable tablemaliat;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int darsad {

@@ -505,6 +505,20 @@ namespace HoghughDastmozd {
                 this.eventRow = row;
                 this.eventAction = action;
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public sabt_parvandeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
         
         /// <summary>
@@ -600,7 +614,461 @@ namespace HoghughDastmozd {
             }
         }
         
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class hokmkargozinyRow : global::System.Data.DataRow {
+
+            private hokmkargozinyDataTable tablehokmkargoziny;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal hokmkargozinyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablehokmkargoziny = ((hokmkargozinyDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string personel_id {
+                get {
+                    return ((string)(this[this.tablehokmkargoziny.personel_idColumn]));
+                }
+                set {
+                    this[this.tablehokmkargoziny.personel_idColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string sh_sh {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.sh_shColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sh_sh\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.sh_shColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string name {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'name\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.nameColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string noe_estekhdam {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.noe_estekhdamColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'noe_estekhdam\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.noe_estekhdamColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string onvan_shoghl {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.onvan_shoghlColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'onvan_shoghl\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.onvan_shoghlColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string mahal_khedmat {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.mahal_khedmatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'mahal_khedmat\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.mahal_khedmatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string tarikh_sodur {
+                get {
+                    return ((string)(this[this.tablehokmkargoziny.tarikh_sodurColumn]));
+                }
+                set {
+                    this[this.tablehokmkargoziny.tarikh_sodurColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hoghugh_sabet {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.hoghugh_sabetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hoghugh_sabet\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.hoghugh_sabetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hagh_maskan {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.hagh_maskanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hagh_maskan\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.hagh_maskanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hagh_kharbar {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.hagh_kharbarColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hagh_kharbar\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.hagh_kharbarColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string nerkh_ezafekar {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.nerkh_ezafekarColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nerkh_ezafekar\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.nerkh_ezafekarColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hagh_olad {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.hagh_oladColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hagh_olad\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.hagh_oladColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string nobat_kari1 {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.nobat_kari1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nobat_kari1\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.nobat_kari1Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string nobat_kari2 {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.nobat_kari2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nobat_kari2\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.nobat_kari2Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string nobat_kari3 {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.nobat_kari3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nobat_kari3\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.nobat_kari3Column] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ayabzahab {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.ayabzahabColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ayabzahab\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.ayabzahabColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string nerkh_kasri {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.nerkh_kasriColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nerkh_kasri\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.nerkh_kasriColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string nerkh_ruz_tatil {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.nerkh_ruz_tatilColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'nerkh_ruz_tatil\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.nerkh_ruz_tatilColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string hazine_nahar {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.hazine_naharColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hazine_nahar\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.hazine_naharColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string morakhasy {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.morakhasyColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'morakhasy\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.morakhasyColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string mosaede {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.mosaedeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'mosaede\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.mosaedeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string padash {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.padashColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'padash\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.padashColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ezafat {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.ezafatColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ezafat\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.ezafatColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string kasurat {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.kasuratColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'kasurat\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.kasuratColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string vam {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.vamColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'vam\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.vamColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string jam {
+                get {
+                    try {
+                        return ((string)(this[this.tablehokmkargoziny.jamColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'jam\' in table \'hokmkargoziny\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablehokmkargoziny.jamColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Issh_shNull() {
+                return this.IsNull(this.tablehokmkargoziny.sh_shColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setsh_shNull() {
+                this[this.tablehokmkargoziny.sh_shColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsnameNull() {
+                return this.IsNull(this.tablehokmkargoziny.nameColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetnameNull() {
+                this[this.tablehokmkargoziny.nameColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isnoe_estekhdamNull() {
+                return this.IsNull(this.tablehokmkargoziny.noe_estekhdamColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setnoe_estekhdamNull() {
+                this[this.tablehokmkargoziny.noe_estekhdamColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Isonvan_shoghlNull() {
+                return this.IsNull(this.tablehokmkargoziny.onvan_shoghlColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setonvan_shoghlNull() {
+                this[this.tablehokmkargoziny.onvan_shoghlColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Ismahal_khedmatNull() {
+                return this.IsNull(this.tablehokmkargoziny.mahal_khedmatColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Setmahal_khedmatNull() {
+                this[this.tablehokmkargoziny.mahal_khedmatColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Ishoghugh_sabetNull() {
+                return this.IsNull(this.tablehokmkargoziny.hoghugh_sabetColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void Sethoghugh_sabetNull() {
+                this[this.tablehokmkargoziny.hoghugh_sabetColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool Ishagh_maskanNull() {
+                return this.IsNull(this.tablehokmkargoziny.hagh_maskanColumn);
+            }
 
             /// <summary>
             /// Clearing a pay item here leaves the cell DBNull, so code that sums pay items must

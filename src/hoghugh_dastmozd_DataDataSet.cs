@@ -1,6 +1,45 @@
 namespace HoghughDastmozd {
     public partial class hoghugh_dastmozd_DataDataSet : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class darsadhay_bimeRow : global::System.Data.DataRow {
+
+            private darsadhay_bimeDataTable tabledarsadhay_bime;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal darsadhay_bimeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledarsadhay_bime = ((darsadhay_bimeDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int hagh_bime_sabet {
+                get {
+                    try {
+                        return ((int)(this[this.tabledarsadhay_bime.hagh_bime_sabetColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'hagh_bime_sabet\' in table \'darsadhay bime\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledarsadhay_bime.hagh_bime_sabetColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int sahm_karfarma {
+                get {
+                    try {
+                        return ((int)(this[this.tabledarsadhay_bime.sahm_karfarmaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'sahm_karfarma\' in table \'darsadhay bime\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledarsadhay_bime.sahm_karfarmaColumn] = value;
+                }
+            }
 
             /// <summary>
             /// Reads the unemployment insurance value as an int; a DBNull in the column fails the
@@ -834,8 +873,8 @@ namespace HoghughDastmozd {
             public string ta_mablagh {
                 get {
                     try {
-                        // Upper bound of the bracket as text; null throws, and there are no Is/Set
-                        // null helpers on this row, so test with IsNull on the column directly.
+                        // Upper bound of the bracket as text; null throws, so check Ista_mablaghNull
+                        // before reading.
                         return ((string)(this[this.tablemaliat.ta_mablaghColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
