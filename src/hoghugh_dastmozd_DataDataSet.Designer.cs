@@ -49,68 +49,7 @@ namespace HoghughDastmozd {
             string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
             global::System.Data.DataSet ds = new global::System.Data.DataSet();
             ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
-            if ((ds.Tables["darsadhay bime"] != null)) {
-                base.Tables.Add(new darsadhay_bimeDataTable(ds.Tables["darsadhay bime"]));
-            }
-            if ((ds.Tables["gensiat"] != null)) {
-                base.Tables.Add(new gensiatDataTable(ds.Tables["gensiat"]));
-            }
-            if ((ds.Tables["hokm kargozini"] != null)) {
-                base.Tables.Add(new hokm_kargoziniDataTable(ds.Tables["hokm kargozini"]));
-            }
-            if ((ds.Tables["hokmkargoziny"] != null)) {
-                base.Tables.Add(new hokmkargozinyDataTable(ds.Tables["hokmkargoziny"]));
-            }
-            if ((ds.Tables["maliat"] != null)) {
-                base.Tables.Add(new maliatDataTable(ds.Tables["maliat"]));
-            }
-            if ((ds.Tables["login"] != null)) {
-                base.Tables.Add(new loginDataTable(ds.Tables["login"]));
-            }
-            if ((ds.Tables["nezam vazife"] != null)) {
-                base.Tables.Add(new nezam_vazifeDataTable(ds.Tables["nezam vazife"]));
-            }
-            if ((ds.Tables["noe bime"] != null)) {
-                base.Tables.Add(new noe_bimeDataTable(ds.Tables["noe bime"]));
-            }
-            if ((ds.Tables["noe estekhdam"] != null)) {
-                base.Tables.Add(new noe_estekhdamDataTable(ds.Tables["noe estekhdam"]));
-            }
-            if ((ds.Tables["saat vorud khoruj"] != null)) {
-                base.Tables.Add(new saat_vorud_khorujDataTable(ds.Tables["saat vorud khoruj"]));
-            }
-            if ((ds.Tables["sabt etelaat per"] != null)) {
-                base.Tables.Add(new sabt_etelaat_perDataTable(ds.Tables["sabt etelaat per"]));
-            }
-            if ((ds.Tables["sabt_kargozini"] != null)) {
-                base.Tables.Add(new sabt_kargoziniDataTable(ds.Tables["sabt_kargozini"]));
-            }
-            if ((ds.Tables["sabt kargoziny"] != null)) {
-                base.Tables.Add(new sabt_kargozinyDataTable(ds.Tables["sabt kargoziny"]));
-            }
-            if ((ds.Tables["sabt parvande"] != null)) {
-                base.Tables.Add(new sabt_parvandeDataTable(ds.Tables["sabt parvande"]));
-            }
-            if ((ds.Tables["sabte ezafato kasurat"] != null)) {
-                base.Tables.Add(new sabte_ezafato_kasuratDataTable(ds.Tables["sabte ezafato kasurat"]));
-            }
-            if ((ds.Tables["sabte morakhasy"] != null)) {
-                base.Tables.Add(new sabte_morakhasyDataTable(ds.Tables["sabte morakhasy"]));
-            }
-            if ((ds.Tables["vaze taahol"] != null)) {
-                base.Tables.Add(new vaze_taaholDataTable(ds.Tables["vaze taahol"]));
-            }
-            if ((ds.Tables["daraje maharat"] != null)) {
-                base.Tables.Add(new daraje_maharatDataTable(ds.Tables["daraje maharat"]));
-            }
-            this.DataSetName = ds.DataSetName;
-            this.Prefix = ds.Prefix;
-            this.Namespace = ds.Namespace;
-            this.Locale = ds.Locale;
-            this.CaseSensitive = ds.CaseSensitive;
-            this.EnforceConstraints = ds.EnforceConstraints;
-            this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
-            this.InitVars();
+            this.MergeTypedTables(ds);
             this.GetSerializationData(info, context);
         }
         
@@ -288,6 +227,11 @@ namespace HoghughDastmozd {
             this.Reset();
             global::System.Data.DataSet ds = new global::System.Data.DataSet();
             ds.ReadXml(reader);
+            this.MergeTypedTables(ds);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void MergeTypedTables(global::System.Data.DataSet ds) {
             if ((ds.Tables["darsadhay bime"] != null)) {
                 base.Tables.Add(new darsadhay_bimeDataTable(ds.Tables["darsadhay bime"]));
             }

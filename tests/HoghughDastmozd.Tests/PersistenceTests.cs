@@ -80,12 +80,10 @@ namespace HoghughDastmozd.Tests
             Assert.Equal("motahel", XmlRoundTrip(states).FindByt_id("2").type);
 
             var stream = new MemoryStream();
-#pragma warning disable SYSLIB0011
             var formatter = new BinaryFormatter();
             formatter.Serialize(stream, Filled());
             stream.Position = 0;
             AssertSameContent((hoghugh_dastmozd_DataDataSet)formatter.Deserialize(stream));
-#pragma warning restore SYSLIB0011
         }
     }
 }
