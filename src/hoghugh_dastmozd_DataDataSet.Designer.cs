@@ -432,7 +432,7 @@ namespace HoghughDastmozd {
             any.Namespace = ds.Namespace;
             sequence.Items.Add(any);
             type.Particle = sequence;
-                    global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
             if (xs.Contains(dsSchema.TargetNamespace)) {
                 global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
                 global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
@@ -467,7 +467,7 @@ namespace HoghughDastmozd {
             }
             xs.Add(dsSchema);
             return type;
-}
+        }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public delegate void darsadhay_bimeRowChangeEventHandler(object sender, darsadhay_bimeRowChangeEvent e);
