@@ -571,13 +571,13 @@ namespace HoghughDastmozd {
             
             private global::System.Data.DataColumn columnjam;
             
-            private hokmkargozinyRowChangeEventHandler cs;
+            private hokmkargozinyRowChangeEventHandler hokmkargozinyRowChangingHandler;
             
-            private hokmkargozinyRowChangeEventHandler ct;
+            private hokmkargozinyRowChangeEventHandler hokmkargozinyRowChangedHandler;
             
-            private hokmkargozinyRowChangeEventHandler cu;
+            private hokmkargozinyRowChangeEventHandler hokmkargozinyRowDeletingHandler;
             
-            private hokmkargozinyRowChangeEventHandler cv;
+            private hokmkargozinyRowChangeEventHandler hokmkargozinyRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public hokmkargozinyDataTable() {
@@ -809,44 +809,44 @@ namespace HoghughDastmozd {
             public event hokmkargozinyRowChangeEventHandler hokmkargozinyRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cs += value;
+                    this.hokmkargozinyRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cs -= value;
+                    this.hokmkargozinyRowChangingHandler -= value;
                 }
             }
             
             public event hokmkargozinyRowChangeEventHandler hokmkargozinyRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ct += value;
+                    this.hokmkargozinyRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ct -= value;
+                    this.hokmkargozinyRowChangedHandler -= value;
                 }
             }
             
             public event hokmkargozinyRowChangeEventHandler hokmkargozinyRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cu += value;
+                    this.hokmkargozinyRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cu -= value;
+                    this.hokmkargozinyRowDeletingHandler -= value;
                 }
             }
             
             public event hokmkargozinyRowChangeEventHandler hokmkargozinyRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cv += value;
+                    this.hokmkargozinyRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cv -= value;
+                    this.hokmkargozinyRowDeletedHandler -= value;
                 }
             }
             
@@ -1053,32 +1053,32 @@ namespace HoghughDastmozd {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ct != null)) {
-                    this.ct(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
+                if ((this.hokmkargozinyRowChangedHandler != null)) {
+                    this.hokmkargozinyRowChangedHandler(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.cs != null)) {
-                    this.cs(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
+                if ((this.hokmkargozinyRowChangingHandler != null)) {
+                    this.hokmkargozinyRowChangingHandler(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.cv != null)) {
-                    this.cv(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
+                if ((this.hokmkargozinyRowDeletedHandler != null)) {
+                    this.hokmkargozinyRowDeletedHandler(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cu != null)) {
-                    this.cu(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
+                if ((this.hokmkargozinyRowDeletingHandler != null)) {
+                    this.hokmkargozinyRowDeletingHandler(this, new hokmkargozinyRowChangeEvent(((hokmkargozinyRow)(e.Row)), e.Action));
                 }
             }
             
@@ -1179,32 +1179,32 @@ namespace HoghughDastmozd {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.cp != null)) {
-                    this.cp(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
+                if ((this.vaze_taaholRowChangedHandler != null)) {
+                    this.vaze_taaholRowChangedHandler(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.co != null)) {
-                    this.co(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
+                if ((this.vaze_taaholRowChangingHandler != null)) {
+                    this.vaze_taaholRowChangingHandler(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.cr != null)) {
-                    this.cr(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
+                if ((this.vaze_taaholRowDeletedHandler != null)) {
+                    this.vaze_taaholRowDeletedHandler(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.cq != null)) {
-                    this.cq(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
+                if ((this.vaze_taaholRowDeletingHandler != null)) {
+                    this.vaze_taaholRowDeletingHandler(this, new vaze_taaholRowChangeEvent(((vaze_taaholRow)(e.Row)), e.Action));
                 }
             }
             
@@ -1285,13 +1285,13 @@ namespace HoghughDastmozd {
             
             private global::System.Data.DataColumn columntype;
             
-            private vaze_taaholRowChangeEventHandler co;
+            private vaze_taaholRowChangeEventHandler vaze_taaholRowChangingHandler;
             
-            private vaze_taaholRowChangeEventHandler cp;
+            private vaze_taaholRowChangeEventHandler vaze_taaholRowChangedHandler;
             
-            private vaze_taaholRowChangeEventHandler cq;
+            private vaze_taaholRowChangeEventHandler vaze_taaholRowDeletingHandler;
             
-            private vaze_taaholRowChangeEventHandler cr;
+            private vaze_taaholRowChangeEventHandler vaze_taaholRowDeletedHandler;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public vaze_taaholDataTable() {
@@ -1355,44 +1355,44 @@ namespace HoghughDastmozd {
             public event vaze_taaholRowChangeEventHandler vaze_taaholRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.co += value;
+                    this.vaze_taaholRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.co -= value;
+                    this.vaze_taaholRowChangingHandler -= value;
                 }
             }
             
             public event vaze_taaholRowChangeEventHandler vaze_taaholRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cp += value;
+                    this.vaze_taaholRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cp -= value;
+                    this.vaze_taaholRowChangedHandler -= value;
                 }
             }
             
             public event vaze_taaholRowChangeEventHandler vaze_taaholRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cq += value;
+                    this.vaze_taaholRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cq -= value;
+                    this.vaze_taaholRowDeletingHandler -= value;
                 }
             }
             
             public event vaze_taaholRowChangeEventHandler vaze_taaholRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.cr += value;
+                    this.vaze_taaholRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.cr -= value;
+                    this.vaze_taaholRowDeletedHandler -= value;
                 }
             }
             
