@@ -51,7 +51,7 @@ namespace HoghughDastmozd.Tests
         [Fact]
         public void DecreeRefusesTextLongerThanFiftyCharacters()
         {
-            var decree = JobTests.AddDecree(ds, "1", "1403/01/01");
+            var decree = TypedTableTests.AddDecree(ds, "1", "1403/01/01");
             decree.name = new string('a', 50);
             Assert.Throws<ArgumentException>(() => decree.name = new string('a', 51));
             Assert.Throws<ArgumentException>(() => ds.vaze_taahol.Addvaze_taaholRow("1", new string('b', 51)));

@@ -12,7 +12,7 @@ namespace HoghughDastmozd.Tests
         private static hoghugh_dastmozd_DataDataSet Filled()
         {
             var ds = new hoghugh_dastmozd_DataDataSet();
-            JobTests.AddDecree(ds, "1", "1403/01/01");
+            TypedTableTests.AddDecree(ds, "1", "1403/01/01");
             ds.sabt_kargozini.Addsabt_kargoziniRow("مینا کریمی", "3", "1403/03/03", 8, 5, 16, 35, 1, 0, 0, 0, 8, 30, "صبح", 1, 0);
             ds.saat_vorud_khoruj.Addsaat_vorud_khorujRow("3", "Mina Karimi", "1403/03/03", "08:00", "16:30", "8", "1", 0, 1, 0, 2);
             ds.vaze_taahol.Addvaze_taaholRow("2", "motahel");
@@ -29,7 +29,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J10_WriteXmlWithSchemaThenReadXmlGivesTypedRows()
+        public void WriteXmlWithSchemaThenReadXmlGivesTypedRows()
         {
             var xml = new StringWriter();
             Filled().WriteXml(xml, XmlWriteMode.WriteSchema);
@@ -40,7 +40,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J11_CopyCloneAndGetChangesKeepTypedTables()
+        public void CopyCloneAndGetChangesKeepTypedTables()
         {
             var ds = Filled();
             AssertSameContent((hoghugh_dastmozd_DataDataSet)ds.Copy());
@@ -61,7 +61,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J12_XmlSerializerAndBinaryFormatterRoundTrips()
+        public void XmlSerializerAndBinaryFormatterRoundTrips()
         {
             var ds = Filled();
             ds.login.Columns.Add("note");

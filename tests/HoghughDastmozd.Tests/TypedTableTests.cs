@@ -6,7 +6,7 @@ using static HoghughDastmozd.hoghugh_dastmozd_DataDataSet;
 
 namespace HoghughDastmozd.Tests
 {
-    public class JobTests
+    public class TypedTableTests
     {
         private readonly hoghugh_dastmozd_DataDataSet ds = new hoghugh_dastmozd_DataDataSet();
 
@@ -15,7 +15,7 @@ namespace HoghughDastmozd.Tests
                 "5", "7", "1", "2", "3", "40", "8", "9", "60", "2", "100", "200", "300", "50", "70", "1280");
 
         [Fact]
-        public void J1_DataSetHoldsAllEighteenTypedTablesUnderTheirTableNames()
+        public void DataSetHoldsAllEighteenTypedTablesUnderTheirTableNames()
         {
             var expected = new (DataTable Table, string Name)[] {
                 (ds.darsadhay_bime, "darsadhay bime"), (ds.gensiat, "gensiat"), (ds.hokm_kargozini, "hokm kargozini"),
@@ -33,7 +33,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J2_PersonnelRecordIsFoundAndReadTyped()
+        public void PersonnelRecordIsFoundAndReadTyped()
         {
             ds.sabt_etelaat_per.Addsabt_etelaat_perRow("7", "1401/02/03", "Reza", "Hasan", "4411", "1360/05/06", "Qom", "Qom",
                 "Azadi 4", "0251", 1, 2, 3, 2L, "lisans", "hesabdari", 1, 4, 2, 350000L, "9988", "hesabdar", "markazi");
@@ -52,7 +52,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J3_DecreesAreAddedFoundAndKeyedOnPersonAndDate()
+        public void DecreesAreAddedFoundAndKeyedOnPersonAndDate()
         {
             AddDecree(ds, "1", "1402/01/01");
             AddDecree(ds, "1", "1403/01/01");
@@ -73,7 +73,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J4_AttendanceTablesKeepTheirTypedColumns()
+        public void AttendanceTablesKeepTheirTypedColumns()
         {
             var visit = ds.saat_vorud_khoruj.Addsaat_vorud_khorujRow("3", "Mina Karimi", "1403/03/03", "08:00", "16:30", "8", "1", 0, 1, 0, 2);
             Assert.Equal("Mina Karimi", visit._name_family);
@@ -93,7 +93,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J5_LeaveAdditionsDeductionsAndFileRegister()
+        public void LeaveAdditionsDeductionsAndFileRegister()
         {
             var leave = ds.sabte_morakhasy.Addsabte_morakhasyRow("4", "Omid", "estehghaghi", "1403/04/01", "1403/04/03", 3, 0, 0, "safar");
             Assert.Equal(3, leave.tedad_ruz);
@@ -109,7 +109,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J6_TaxBracketsAndInsurancePercentages()
+        public void TaxBracketsAndInsurancePercentages()
         {
             ds.maliat.AddmaliatRow("1", "0", "1000", 10);
             ds.maliat.AddmaliatRow("2", "1000", "5000", 15);
@@ -127,7 +127,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J7_LookupListsAreAddedAndFoundById()
+        public void LookupListsAreAddedAndFoundById()
         {
             ds.gensiat.AddgensiatRow("1", "mard");
             ds.vaze_taahol.Addvaze_taaholRow("2", "motahel");
@@ -145,7 +145,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J8_UserIsFoundWithPasswordAndPermissions()
+        public void UserIsFoundWithPasswordAndPermissions()
         {
             ds.login.AddloginRow("admin", "s3cret", 1, 1, 1, 0);
             var user = ds.login.FindByuser("admin");
@@ -155,7 +155,7 @@ namespace HoghughDastmozd.Tests
         }
 
         [Fact]
-        public void J9_TypedRowEventsReachHandlersWithRowAndAction()
+        public void TypedRowEventsReachHandlersWithRowAndAction()
         {
             var seen = new List<(string, DataRow, DataRowAction)>();
             var decrees = ds.hokmkargoziny;
